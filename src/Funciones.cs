@@ -1,0 +1,82 @@
+using MySql.Data.MySqlClient;
+using System;
+using System.Data;
+
+namespace funciones
+{
+    public class Funciones
+    {
+        // La base y la cuenta que crea esquema.sql, en esta misma máquina.
+        private const String conexion = "server=localhost;port=3306;database=basededatos;uid=basededatos;pwd=basededatos";
+
+        private MySqlCommand crearComando(MySqlConnection con, String comando)
+        {
+            con.Open();
+            return new MySqlCommand(comando, con);
+        }
+
+        public String verificarUsuario(String usuario, String contrasena)
+        {
+            using (MySqlConnection con = new MySqlConnection(conexion))
+            {
+                MySqlCommand cmd = crearComando(con, "SELECT COUNT(*) FROM usuarios WHERE usuario = @usuario AND contrasena = @contrasena");
+                cmd.Parameters.AddWithValue("@usuario", usuario);
+                cmd.Parameters.AddWithValue("@contrasena", contrasena);
+                return (Convert.ToInt32(cmd.ExecuteScalar()) > 0).ToString();
+            }
+        }
+
+        public DataTable getId(String tabla, String campo)
+        {
+            using (MySqlConnection con = new MySqlConnection(conexion))
+            {
+                DataTable tablaIds = new DataTable();
+                new MySqlDataAdapter(crearComando(con, "SELECT `" + campo + "` FROM `" + tabla + "`")).Fill(tablaIds);
+                return tablaIds;
+            }
+        }
+
+        public String[] conseguirDatos(String comando)
+        {
+            using (MySqlConnection con = new MySqlConnection(conexion))
+            using (MySqlDataReader lector = crearComando(con, comando).ExecuteReader())
+            {
+                String[] datos = new String[lector.FieldCount];
+                if (lector.Read())
+                {
+                    for (int i = 0; i < datos.Length; i++)
+                    {
+                        datos[i] = lector[i].ToString();
+                    }
+                }
+                return datos;
+            }
+        }
+
+        public void realizarComando(String comando)
+        {
+            using (MySqlConnection con = new MySqlConnection(conexion))
+            {
+                crearComando(con, comando).ExecuteNonQuery();
+            }
+        }
+
+        public String consguirId(String usuario)
+        {
+            using (MySqlConnection con = new MySqlConnection(conexion))
+            {
+                MySqlCommand cmd = crearComando(con, "SELECT idUs FROM usuarios WHERE usuario = @usuario");
+                cmd.Parameters.AddWithValue("@usuario", usuario);
+                return Convert.ToString(cmd.ExecuteScalar());
+            }
+        }
+
+        public String getMaxId(String tabla, String campo)
+        {
+            using (MySqlConnection con = new MySqlConnection(conexion))
+            {
+                return Convert.ToString(crearComando(con, "SELECT MAX(`" + campo + "`) FROM `" + tabla + "`").ExecuteScalar());
+            }
+        }
+    }
+}
