@@ -122,12 +122,16 @@ public class Pruebas
         modUsuarios mod = abierto<modUsuarios>();
         elegirId(mod, "cmbModificarUsuarioID", id);
         Assert.Equal("paraModificar", control<TextBox>(mod, "txtModificarUsuarioUsuario").Text);
+        Assert.Equal("", control<TextBox>(mod, "txtModificarUsuarioContrasena").Text);
         Assert.Equal("Vendedor", control<ComboBox>(mod, "cmbModificarUsuarioNivel").Text);
+        control<TextBox>(mod, "txtModificarUsuarioContrasena").Text = "nueva";
         control<TextBox>(mod, "txtModificarUsuarioTelefono").Text = "555999";
         control<ComboBox>(mod, "cmbModificarUsuarioNivel").SelectedIndex = 0;
         clic(mod, "btnModificarUsuario_Click");
 
         String[] datos = fun.conseguirDatos("CALL verUsuario('" + id + "')");
+        Assert.NotEqual("nueva", datos[2]);
+        Assert.Equal("True", fun.verificarUsuario("paraModificar", "nueva"));
         Assert.Equal("555999", datos[5]);
         Assert.Equal("administrador", datos[6]);
         Assert.Equal(fun.consguirId("admin"), fun.conseguirDatos("SELECT idUsuario FROM bitacorausuarios ORDER BY idCambio DESC")[0]);
@@ -152,7 +156,11 @@ public class Pruebas
         Assert.Equal("incompleto", fun.conseguirDatos("CALL verUsuario('" + id + "')")[1]);
         Assert.Equal(cambios, fun.getMaxId("bitacorausuarios", "idCambio"));
         Assert.False(mod.IsDisposed);
-        mod.Close();
+
+        // La contraseña en blanco deja la guardada.
+        control<TextBox>(mod, "txtModificarUsuarioNombre").Text = "Nombre";
+        clic(mod, "btnModificarUsuario_Click");
+        Assert.Equal(new[] { "otro", "clave" }, fun.conseguirDatos("CALL verUsuario('" + id + "')").Skip(1).Take(2));
         modulo.Close();
     }
 

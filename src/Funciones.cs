@@ -1,6 +1,8 @@
 using MySql.Data.MySqlClient;
 using System;
 using System.Data;
+using System.Security.Cryptography;
+using System.Text;
 
 namespace funciones
 {
@@ -19,10 +21,29 @@ namespace funciones
         {
             using (MySqlConnection con = new MySqlConnection(conexion))
             {
-                MySqlCommand cmd = crearComando(con, "SELECT COUNT(*) FROM usuarios WHERE usuario = @usuario AND contrasena = @contrasena");
+                MySqlCommand cmd = crearComando(con, "SELECT contrasena FROM usuarios WHERE usuario = @usuario");
                 cmd.Parameters.AddWithValue("@usuario", usuario);
-                cmd.Parameters.AddWithValue("@contrasena", contrasena);
-                return (Convert.ToInt32(cmd.ExecuteScalar()) > 0).ToString();
+                String guardada = Convert.ToString(cmd.ExecuteScalar());
+                return (guardada.Length > 24 && hashContrasena(contrasena, guardada.Substring(0, 24)) == guardada).ToString();
+            }
+        }
+
+        // Una contraseña se guarda como su sal (16 bytes al azar, 24 caracteres en base64) seguida de su PBKDF2-SHA256.
+        public String hashContrasena(String contrasena)
+        {
+            byte[] sal = new byte[16];
+            using (RandomNumberGenerator azar = RandomNumberGenerator.Create())
+            {
+                azar.GetBytes(sal);
+            }
+            return hashContrasena(contrasena, Convert.ToBase64String(sal));
+        }
+
+        private String hashContrasena(String contrasena, String sal)
+        {
+            using (Rfc2898DeriveBytes pbkdf2 = new Rfc2898DeriveBytes(contrasena, Encoding.UTF8.GetBytes(sal), 600000, HashAlgorithmName.SHA256))
+            {
+                return sal + Convert.ToBase64String(pbkdf2.GetBytes(32));
             }
         }
 

@@ -1,11 +1,12 @@
 -- Base de datos del programa, con su cuenta y el primer administrador (admin / admin).
+-- contrasena guarda la sal y el PBKDF2 de la contraseña (Funciones.hashContrasena), no la contraseña.
 CREATE DATABASE basededatos;
 USE basededatos;
 
 CREATE TABLE usuarios (
   idUs INT AUTO_INCREMENT PRIMARY KEY,
   usuario VARCHAR(50) NOT NULL UNIQUE,
-  contrasena VARCHAR(50) NOT NULL,
+  contrasena VARCHAR(100) NOT NULL,
   nombre VARCHAR(100) NOT NULL,
   apellido VARCHAR(100) NOT NULL,
   telefono VARCHAR(20) NOT NULL,
@@ -25,7 +26,7 @@ BEGIN
 END //
 
 -- pNivel llega como '0' (administrador) o '1' (vendedor).
-CREATE PROCEDURE modificarUsuario(IN pId INT, IN pUsuario VARCHAR(50), IN pContrasena VARCHAR(50),
+CREATE PROCEDURE modificarUsuario(IN pId INT, IN pUsuario VARCHAR(50), IN pContrasena VARCHAR(100),
   IN pNombre VARCHAR(100), IN pApellido VARCHAR(100), IN pTelefono VARCHAR(20), IN pNivel CHAR(1))
 BEGIN
   UPDATE usuarios SET usuario = pUsuario, contrasena = pContrasena, nombre = pNombre, apellido = pApellido,
@@ -41,7 +42,7 @@ END //
 DELIMITER ;
 
 INSERT INTO usuarios (usuario, contrasena, nombre, apellido, telefono, nivel)
-  VALUES ('admin', 'admin', 'Administrador', 'Principal', '0000000000', 'administrador');
+  VALUES ('admin', 'a9EepDg9Klvdh+Dpa1G1Pw==puFs8CgaH75rUhzvMNOV2qEConf2wXdMzdLgxnp4hII=', 'Administrador', 'Principal', '0000000000', 'administrador');
 
 CREATE USER IF NOT EXISTS 'basededatos'@'localhost' IDENTIFIED BY 'basededatos';
 CREATE USER IF NOT EXISTS 'basededatos'@'127.0.0.1' IDENTIFIED BY 'basededatos';

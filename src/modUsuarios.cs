@@ -10,6 +10,7 @@ namespace BaseDeDatos
     {
         public bool pr = false;
         public String sesion = "";
+        private String contrasena = "";
         public modUsuarios()
         {
             InitializeComponent();
@@ -42,7 +43,8 @@ namespace BaseDeDatos
                 String comando = "CALL verUsuario('" + MySqlHelper.EscapeString(cmbModificarUsuarioID.Text) + "')";
                 String[] respuesta = fun.conseguirDatos(comando);
                 txtModificarUsuarioUsuario.Text = respuesta[1];
-                txtModificarUsuarioContrasena.Text = respuesta[2];
+                contrasena = respuesta[2];
+                txtModificarUsuarioContrasena.Text = "";
                 txtModificarUsuarioNombre.Text = respuesta[3];
                 txtModificarUsuarioApellido.Text = respuesta[4];
                 txtModificarUsuarioTelefono.Text = respuesta[5];
@@ -65,7 +67,7 @@ namespace BaseDeDatos
 
             datos[0] = cmbModificarUsuarioID.Text;
             datos[1] = txtModificarUsuarioUsuario.Text;
-            datos[2] = txtModificarUsuarioContrasena.Text;
+            datos[2] = txtModificarUsuarioContrasena.Text == "" ? contrasena : new Funciones().hashContrasena(txtModificarUsuarioContrasena.Text);
             datos[3] = txtModificarUsuarioNombre.Text;
             datos[4] = txtModificarUsuarioApellido.Text;
             datos[5] = txtModificarUsuarioTelefono.Text;
