@@ -63,9 +63,9 @@ public class Pruebas
     }
 
     // Abre un formulario del módulo de usuarios como lo hace el programa: menú, Usuarios, botón.
-    static Usuarios abrirModulo(string boton)
+    static Usuarios abrirModulo(string boton, string sesion = "admin")
     {
-        MenuPrincipal menu = new MenuPrincipal { sesion = "admin" };
+        MenuPrincipal menu = new MenuPrincipal { sesion = sesion };
         menu.Show();
         clic(menu, "btnModuloUsuario_Click");
         Usuarios modulo = abierto<Usuarios>();
@@ -117,24 +117,27 @@ public class Pruebas
     [Fact]
     public void ModificarGuardaYAnotaQuienLoHizo()
     {
+        // El usuario de la sesión se cambia a sí mismo el nombre y la contraseña.
         string id = crearUsuario("paraModificar");
-        Usuarios modulo = abrirModulo("btnUsuariosModificar_Click");
+        Usuarios modulo = abrirModulo("btnUsuariosModificar_Click", "paraModificar");
         modUsuarios mod = abierto<modUsuarios>();
         elegirId(mod, "cmbModificarUsuarioID", id);
         Assert.Equal("paraModificar", control<TextBox>(mod, "txtModificarUsuarioUsuario").Text);
         Assert.Equal("", control<TextBox>(mod, "txtModificarUsuarioContrasena").Text);
         Assert.Equal("Vendedor", control<ComboBox>(mod, "cmbModificarUsuarioNivel").Text);
+        control<TextBox>(mod, "txtModificarUsuarioUsuario").Text = "modificado";
         control<TextBox>(mod, "txtModificarUsuarioContrasena").Text = "nueva";
         control<TextBox>(mod, "txtModificarUsuarioTelefono").Text = "555999";
         control<ComboBox>(mod, "cmbModificarUsuarioNivel").SelectedIndex = 0;
         clic(mod, "btnModificarUsuario_Click");
 
         String[] datos = fun.conseguirDatos("CALL verUsuario('" + id + "')");
+        Assert.Equal("modificado", datos[1]);
         Assert.NotEqual("nueva", datos[2]);
-        Assert.Equal("True", fun.verificarUsuario("paraModificar", "nueva"));
+        Assert.Equal("True", fun.verificarUsuario("modificado", "nueva"));
         Assert.Equal("555999", datos[5]);
         Assert.Equal("administrador", datos[6]);
-        Assert.Equal(fun.consguirId("admin"), fun.conseguirDatos("SELECT idUsuario FROM bitacorausuarios ORDER BY idCambio DESC")[0]);
+        Assert.Equal(id, fun.conseguirDatos("SELECT idUsuario FROM bitacorausuarios ORDER BY idCambio DESC")[0]);
         Assert.True(mod.IsDisposed);
         Assert.True(modulo.Visible);
         modulo.Close();

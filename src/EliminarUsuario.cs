@@ -20,8 +20,8 @@ namespace BaseDeDatos
             {
                 String comando = "CALL eliminarUsuario('" + MySqlHelper.EscapeString(cmbEliminarUsuario.Text) + "')";
                 Funciones fun = new Funciones();
-                fun.realizarComando(comando);
                 sesion = fun.consguirId(sesion);
+                fun.realizarComando(comando);
                 string id = fun.getMaxId("bitacorausuarios", "idCambio");
                 comando = "UPDATE `bitacorausuarios` SET `idUsuario`= '" + MySqlHelper.EscapeString(sesion) + "', Cambio = '" + MySqlHelper.EscapeString(comando) + "' WHERE idCambio = " + id;
                 fun.realizarComando(comando);
