@@ -60,8 +60,6 @@ namespace BaseDeDatos
         }
         private String[] llenarDatos()
         {
-            int selNivel = cmbModificarUsuarioNivel.SelectedIndex;
-
             String[] datos = new String[7];
             String nivel = (string)cmbModificarUsuarioNivel.SelectedItem;
 
