@@ -49,7 +49,7 @@ public class Pruebas
             cmd.Parameters.AddWithValue("@u", usuario);
             cmd.ExecuteNonQuery();
         }
-        return fun.consguirId(usuario);
+        return fun.conseguirId(usuario);
     }
 
     static Form1 iniciarSesion(string usuario, string contrasena)
@@ -177,16 +177,16 @@ public class Pruebas
         responder(DialogResult.No);
         clic(eliminar, "btnEliminarUsuarioAceptar_Click");
         Assert.True(eliminar.IsDisposed);
-        Assert.Equal(id, fun.consguirId("paraEliminar"));
+        Assert.Equal(id, fun.conseguirId("paraEliminar"));
 
         clic(modulo, "btnUsuariosEliminar_Click");
         eliminar = abierto<EliminarUsuario>();
         elegirId(eliminar, "cmbEliminarUsuario", id);
         responder(DialogResult.Yes);
         clic(eliminar, "btnEliminarUsuarioAceptar_Click");
-        Assert.Equal("", fun.consguirId("paraEliminar"));
+        Assert.Equal("", fun.conseguirId("paraEliminar"));
         String[] cambio = fun.conseguirDatos("SELECT idUsuario, Cambio FROM bitacorausuarios ORDER BY idCambio DESC");
-        Assert.Equal(new[] { fun.consguirId("admin"), "CALL eliminarUsuario('" + id + "')" }, cambio);
+        Assert.Equal(new[] { fun.conseguirId("admin"), "CALL eliminarUsuario('" + id + "')" }, cambio);
         Assert.True(modulo.Visible);
         modulo.Close();
     }

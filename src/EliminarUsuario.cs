@@ -20,7 +20,7 @@ namespace BaseDeDatos
             {
                 String comando = "CALL eliminarUsuario('" + MySqlHelper.EscapeString(cmbEliminarUsuario.Text) + "')";
                 Funciones fun = new Funciones();
-                sesion = fun.consguirId(sesion);
+                sesion = fun.conseguirId(sesion);
                 fun.realizarComando(comando);
                 string id = fun.getMaxId("bitacorausuarios", "idCambio");
                 comando = "UPDATE `bitacorausuarios` SET `idUsuario`= '" + MySqlHelper.EscapeString(sesion) + "', Cambio = '" + MySqlHelper.EscapeString(comando) + "' WHERE idCambio = " + id;

@@ -82,7 +82,7 @@ namespace funciones
             }
         }
 
-        public String consguirId(String usuario)
+        public String conseguirId(String usuario)
         {
             using (MySqlConnection con = new MySqlConnection(conexion))
             {

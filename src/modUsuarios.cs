@@ -94,7 +94,7 @@ namespace BaseDeDatos
             {
                 comando = "CALL modificarUsuario('" + MySqlHelper.EscapeString(datos[0]) + "','" + MySqlHelper.EscapeString(datos[1]) + "','" + MySqlHelper.EscapeString(datos[2]) + "','" + MySqlHelper.EscapeString(datos[3]) + "','" + MySqlHelper.EscapeString(datos[4]) + "','" + MySqlHelper.EscapeString(datos[5]) + "','" + MySqlHelper.EscapeString(datos[6]) + "')";
                 Funciones fun = new Funciones();
-                sesion = fun.consguirId(sesion);
+                sesion = fun.conseguirId(sesion);
                 fun.realizarComando(comando);
                 string id = fun.getMaxId("bitacorausuarios", "idCambio");
                 comando = "UPDATE `bitacorausuarios` SET `idUsuario`= '" + MySqlHelper.EscapeString(sesion) + "' WHERE idCambio = " + id;
