@@ -8,7 +8,7 @@ namespace BaseDeDatos
 {
     public partial class modUsuarios : Form
     {
-        public bool pr = false;
+        public bool cargado = false;
         public String sesion = "";
         private String contrasena = "";
         public modUsuarios()
@@ -33,9 +33,9 @@ namespace BaseDeDatos
         private void cmbModificarUsuarioID_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            if (pr == false)
+            if (cargado == false)
             {
-                pr = true;
+                cargado = true;
             }
             else
             {
